@@ -1,0 +1,35 @@
+using Microsoft.SmallBasic.Library;
+using Microsoft.SmallBasic.Library.Internal;
+
+internal sealed class _SmallBasicProgram
+{
+  static Primitive status;
+  static Primitive currenttime;
+  
+  internal static void _Main()
+  {
+    SmallBasicApplication.BeginProgram();
+    GraphicsWindow.FontSize = 26;
+    GraphicsWindow.BrushColor = "Red";
+    GraphicsWindow.Title = "Clock";
+    
+    for(;;)
+    {
+        if(Clock.Hour >= 12) 
+        {
+            status = "PM";
+        }
+        else
+        {
+            status = "AM";
+        }
+        
+        // Hour stays 0–23 and nothing is zero-padded, so 3:05:09 PM shows as "15 : 5 : 9 PM".
+        currenttime = Clock.Hour+" : "+Clock.Minute+" : "+Clock.Second+" " + status;    
+        GraphicsWindow.DrawBoundText(100, 100, 400, "Time: "+currenttime);
+        Program.Delay(1000);
+        // Clearing after the delay keeps each reading visible; skipping it would overdraw text.
+        GraphicsWindow.Clear();
+    }
+  }
+}
