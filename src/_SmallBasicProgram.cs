@@ -6,7 +6,7 @@ internal sealed class _SmallBasicProgram
   static Primitive status;
   static Primitive currenttime;
   
-  internal static void _Main()
+  internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
     GraphicsWindow.FontSize = 26;
