@@ -24,8 +24,8 @@ internal sealed class _SmallBasicProgram
             status = "AM";
         }
         
-        // Hour stays 0–23 and nothing is zero-padded, so 3:05:09 PM shows as "15 : 5 : 9 PM".
-        currenttime = Clock.Hour+" : "+Clock.Minute+" : "+Clock.Second+" " + status;    
+        // Nothing is zero-padded, so 3:05:09 PM shows as "3 : 5 : 9 PM".
+        currenttime = (Clock.Hour+11)%12+1+" : "+Clock.Minute+" : "+Clock.Second+" " + status;    
         GraphicsWindow.DrawBoundText(100, 100, 400, "Time: "+currenttime);
         Program.Delay(1000);
         // Clearing after the delay keeps each reading visible; skipping it would overdraw text.
